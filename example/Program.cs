@@ -26,6 +26,9 @@ public static class Program
 			case "share":
 				new AN_Share { title = new FsmString { Value = args[1] }, message = new FsmString { Value = args[2] }, texture = new FsmTexture { Value = args.Length > 3 ? new Texture2D() : null } }.OnEnter();
 				break;
+			case "capture":
+				new capturenow().SendMessage("Start");
+				break;
 		}
 	}
 }

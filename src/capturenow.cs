@@ -23,7 +23,7 @@ public class capturenow : MonoBehaviour
 	{
 		if (javaObj == null)
 		{
-			javaObj = new AndroidJavaObject("com.sonth.renderflare.RenderFlareVideo");
+			javaObj = new AndroidJavaObject("com.evronia.renderflare.RenderFlareVideo");
 		}
 		return javaObj;
 	}

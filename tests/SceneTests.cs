@@ -29,4 +29,10 @@ public class SceneTests
 		Assert.Equal("share My doodle: Look, with a picture\n", Run("share", "My doodle", "Look", "picture"));
 		Assert.Equal("share My doodle: Look\n", Run("share", "My doodle", "Look"));
 	}
+
+	[Fact]
+	public void CaptureInitsTheRecorderAt1080()
+	{
+		Assert.Equal("init 1080x1080 /storage/emulated/0/UnityAdsVideoCache/222.mp4\n", Run("capture"));
+	}
 }
