@@ -55,7 +55,6 @@ public class rendertotexture : MonoBehaviour {
 	public void stoprecord () {
 		StartCoroutine ("endfr");
 		RecordOBJ.transform.localScale=new Vector3(0,0,0);
-		GetJavaObject().CallStatic("refreshGallery",pathhh);
 		sharenow.transform.localScale=new Vector3(1,1,1);
 		Application.OpenURL("fb://user/me");
 	}
@@ -74,6 +73,7 @@ public class rendertotexture : MonoBehaviour {
 		yield return new WaitForEndOfFrame();
 		recording=false;
 		GetJavaObject().Call("stopRender");
+		GetJavaObject().CallStatic("refreshGallery",pathhh);
 		Debug.Log("stopped record");
 	}
 }

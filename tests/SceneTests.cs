@@ -19,7 +19,7 @@ public class SceneTests
 		var video = Path.Combine(dir, "DoodleFB.mp4");
 		File.WriteAllText(video, "old");
 		var output = Run("record", Path.Combine(dir, "Android/data/com.doodle.avatar.video.maker/files"), "3");
-		Assert.EndsWith("open fb://user/me\nstopped record\n", output);
+		Assert.EndsWith("open fb://user/me\ngallery rescans " + video + "\nstopped record\n", output);
 		Assert.Equal("600x600, 3 frames", File.ReadAllText(video));
 	}
 
