@@ -28,21 +28,19 @@ public class rendertotexture : MonoBehaviour {
 		 
 	public GameObject RecordOBJ;
 	void Start () {
-		pathhh = Application.persistentDataPath;
-		string pass = pathhh.Replace("Android/data/com.doodle.avatar.video.maker/files", "DoodleFB.mp4");
-		Debug.Log(pass);
-		pathhh = pass;
+		videoPath = Application.persistentDataPath.Replace("Android/data/com.doodle.avatar.video.maker/files", "DoodleFB.mp4");
+		Debug.Log(videoPath);
 		// Removes a file left by an earlier run, since recording writes to this same path.
-		if (File.Exists(pathhh)) {
-			File.Delete(pathhh);
-			GetJavaObject().CallStatic("refreshGallery",pathhh);
+		if (File.Exists(videoPath)) {
+			File.Delete(videoPath);
+			GetJavaObject().CallStatic("refreshGallery",videoPath);
 		}
 		cam.targetTexture = new RenderTexture(600, 600, 24);
 		sour.texture=cam.targetTexture;
 		abc=cam.targetTexture;
 		recording=false;
 		// These sizes must match the 600 by 600 render texture created above.
-		GetJavaObject().Call("init",new object[]{600,600,pathhh});
+		GetJavaObject().Call("init",new object[]{600,600,videoPath});
 		Debug.Log("init done");
 	}
 	public void record () {
@@ -50,7 +48,7 @@ public class rendertotexture : MonoBehaviour {
 		recording=true;	
 		Debug.Log("recording");
 	}
-	string pathhh;
+	string videoPath;
 	string ppp="222.mp4";
 	public void stoprecord () {
 		StartCoroutine ("endfr");
@@ -73,7 +71,7 @@ public class rendertotexture : MonoBehaviour {
 		yield return new WaitForEndOfFrame();
 		recording=false;
 		GetJavaObject().Call("stopRender");
-		GetJavaObject().CallStatic("refreshGallery",pathhh);
+		GetJavaObject().CallStatic("refreshGallery",videoPath);
 		Debug.Log("stopped record");
 	}
 }
